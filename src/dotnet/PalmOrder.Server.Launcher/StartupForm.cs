@@ -10,7 +10,7 @@ internal sealed class StartupForm : Form
     public StartupForm(Icon? icon)
     {
         Text = "PalmOrder Server";
-        Icon = icon!;
+        Icon = icon;
         ClientSize = new Size(420, 132);
         FormBorderStyle = FormBorderStyle.FixedDialog;
         MaximizeBox = false;
